@@ -5,7 +5,7 @@ public class BallBehaviour : MonoBehaviour {
 	public BallData myData;
 	private Rigidbody rb;
 
-	void Start () {
+	void Awake () {
 		rb = GetComponent<Rigidbody> ();
 	}
 
@@ -15,7 +15,7 @@ public class BallBehaviour : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Uses rb, which is set in Start, so call only after Start has run.
+	/// Uses rb, which is set in Awake.
 	/// </summary>
 	public void Initialize ()
 	{
